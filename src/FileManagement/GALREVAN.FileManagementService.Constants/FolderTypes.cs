@@ -1,0 +1,10 @@
+using System;
+
+namespace GALREVAN.FileManagementService.Constants
+{
+	[Obsolete("Use ContentTypes instead.")]
+    public class FolderTypes : ContentTypes
+	{
+
+    }
+}
