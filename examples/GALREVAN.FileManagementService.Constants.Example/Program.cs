@@ -1,5 +1,4 @@
 using System;
-using GALREVAN.FileManagementService.Constants;
 
 namespace GALREVAN.FileManagementService.Constants.Example
 {
